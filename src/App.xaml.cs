@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml;
+
+namespace FluentTaskScheduler
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace FluentTaskScheduler.Dialogs
+{
+    public sealed partial class OnboardingDialog : ContentDialog
+    {
+    }
+}

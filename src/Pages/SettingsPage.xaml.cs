@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace FluentTaskScheduler
+{
+    public sealed partial class SettingsPage : Page
+    {
+    }
+}

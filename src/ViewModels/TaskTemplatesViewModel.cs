@@ -1,0 +1,6 @@
+namespace FluentTaskScheduler.ViewModels
+{
+    public class TaskTemplatesViewModel
+    {
+    }
+}
