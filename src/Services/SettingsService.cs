@@ -19,6 +19,28 @@ namespace FluentTaskScheduler.Services
 
         public void Save() => File.WriteAllText(file, JsonSerializer.Serialize(Current));
 
+        /// <summary>Whether the welcome is due (the first start, or asked for again); it is then remembered as seen.</summary>
+        public bool TakeWelcome()
+        {
+            if (Current.WelcomeSeen) return false;
+            Current.WelcomeSeen = true;
+            Save();
+            return true;
+        }
+
+        /// <summary>Shows the welcome again at the next start.</summary>
+        public void ShowWelcomeAgain()
+        {
+            Current.WelcomeSeen = false;
+            Save();
+        }
+
+        public void SetTheme(string theme)
+        {
+            Current.Theme = theme;
+            Save();
+        }
+
         public class Settings
         {
             /// <summary>"Default", "Light" or "Dark".</summary>

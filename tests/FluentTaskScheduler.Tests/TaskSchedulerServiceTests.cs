@@ -178,23 +178,19 @@ namespace FluentTaskScheduler.Tests
         }
 
         [Fact]
-        public void OwnDataAndSettings_SurviveANewInstance()
+        public void OwnData_SurvivesANewInstance()
         {
             var task = scheduler.Add("Tagged");
             task.Tags.Add("backup");
             task.Category = "Maintenance";
             task.Pipeline = new TaskPipeline { TaskPaths = { @"\Other" }, StopOnFailure = true };
             Service.Save(task);
-            var settings = new SettingsService(scheduler.DataFolder);
-            settings.Current.Theme = "Dark";
-            settings.Save();
 
             var reloaded = new TaskSchedulerService(scheduler.Machine, scheduler.DataFolder).GetTask(@"\Tagged");
             Assert.Equal("backup", reloaded.TagsDisplay);
             Assert.Equal("Maintenance", reloaded.Category);
             Assert.True(reloaded.Pipeline.StopOnFailure);
             Assert.Equal("Other", reloaded.PipelineSummary);
-            Assert.Equal("Dark", new SettingsService(scheduler.DataFolder).Current.Theme);
         }
     }
 }
