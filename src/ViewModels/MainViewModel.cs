@@ -1,10 +1,114 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
 using FluentTaskScheduler.Models;
+using FluentTaskScheduler.Services;
 
 namespace FluentTaskScheduler.ViewModels
 {
+    /// <summary>The tasks page: the folder tree, the tasks of the selected folder filtered by the search text, and the commands on them.</summary>
     public class MainViewModel
     {
+        private readonly TaskSchedulerService service;
+        private List<ScheduledTaskModel> tasks = new List<ScheduledTaskModel>();
+        private string searchText = "";
+
+        public MainViewModel(TaskSchedulerService service) => this.service = service;
+
+        public List<string> Folders { get; private set; } = new List<string>();
+        public string SelectedFolder { get; private set; } = "\\";
         public ObservableCollection<ScheduledTaskModel> FilteredTasks { get; } = new ObservableCollection<ScheduledTaskModel>();
+
+        /// <summary>Why the last command failed, or null.</summary>
+        public string Message { get; private set; }
+
+        public void Load()
+        {
+            Folders = service.GetFolders();
+            LoadFolder(SelectedFolder);
+        }
+
+        public void LoadFolder(string folder)
+        {
+            SelectedFolder = folder;
+            Refresh();
+        }
+
+        public void Refresh()
+        {
+            tasks = service.GetTasks(SelectedFolder);
+            Search(searchText);
+        }
+
+        /// <summary>Shows the tasks whose name, path, description, category or tags contain the text; all when it is empty.</summary>
+        public void Search(string text)
+        {
+            searchText = text ?? "";
+            FilteredTasks.Clear();
+            foreach (var task in tasks.Where(t => new[] { t.Name, t.Path, t.Description, t.Category }.Concat(t.Tags)
+                         .Any(field => field.Contains(searchText, StringComparison.OrdinalIgnoreCase))))
+                FilteredTasks.Add(task);
+        }
+
+        /// <summary>The checked tasks, or else the selected one.</summary>
+        public List<ScheduledTaskModel> Targets(ScheduledTaskModel selected)
+        {
+            var targets = FilteredTasks.Where(t => t.IsSelected).ToList();
+            if (targets.Count == 0 && selected != null) targets.Add(selected);
+            return targets;
+        }
+
+        public Task<bool> RunAsync(List<ScheduledTaskModel> targets) => TryAsync(() => Task.WhenAll(targets.Select(t => service.RunAsync(t.Path))));
+
+        public bool Stop(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => service.Stop(t.Path)));
+
+        public bool SetEnabled(List<ScheduledTaskModel> targets, bool enabled) => Try(() => targets.ForEach(t => service.SetEnabled(t.Path, enabled)));
+
+        public bool Delete(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => service.Delete(t.Path)));
+
+        /// <summary>A new task in the selected folder, to be opened in the editor.</summary>
+        public ScheduledTaskModel NewTask() => new ScheduledTaskModel
+        {
+            Path = SelectedFolder.TrimEnd('\\') + "\\", TriggerType = "Once", ScheduleInfo = DateTime.Now.AddHours(1).ToString("yyyy-MM-dd HH:00:00", CultureInfo.InvariantCulture),
+        };
+
+        /// <summary>Creates or updates a task.</summary>
+        public bool Save(ScheduledTaskModel task) => Try(() => service.Save(task));
+
+        public List<TaskHistoryEntry> History(ScheduledTaskModel task) => service.GetHistory(task.Path);
+
+        /// <summary>The tasks of every folder, for choosing a pipeline's steps.</summary>
+        public List<ScheduledTaskModel> AllTasks() => service.GetAllTasks();
+
+        public bool SetPipeline(ScheduledTaskModel task, TaskPipeline pipeline) => Try(() => service.SetPipeline(task.Path, pipeline));
+
+        private bool Try(Action action) => TryAsync(() =>
+        {
+            action();
+            return Task.CompletedTask;
+        }).GetAwaiter().GetResult();
+
+        /// <summary>Runs a command, keeps its failure as the message, and reloads the list.</summary>
+        private async Task<bool> TryAsync(Func<Task> command)
+        {
+            try
+            {
+                Message = null;
+                await command();
+                return true;
+            }
+            catch (Exception e)
+            {
+                Message = e.Message;
+                return false;
+            }
+            finally
+            {
+                Refresh();
+            }
+        }
     }
 }
