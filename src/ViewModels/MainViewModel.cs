@@ -10,24 +10,20 @@ using FluentTaskScheduler.Services;
 namespace FluentTaskScheduler.ViewModels
 {
     /// <summary>The tasks page: the folder tree, the tasks of the selected folder filtered by the search text, and the commands on them.</summary>
-    public class MainViewModel
+    public class MainViewModel : TaskCommandsViewModel
     {
-        private readonly TaskSchedulerService service;
         private List<ScheduledTaskModel> tasks = new List<ScheduledTaskModel>();
         private string searchText = "";
 
-        public MainViewModel(TaskSchedulerService service) => this.service = service;
+        public MainViewModel(TaskSchedulerService service) : base(service) { }
 
         public List<string> Folders { get; private set; } = new List<string>();
         public string SelectedFolder { get; private set; } = "\\";
         public ObservableCollection<ScheduledTaskModel> FilteredTasks { get; } = new ObservableCollection<ScheduledTaskModel>();
 
-        /// <summary>Why the last command failed, or null.</summary>
-        public string Message { get; private set; }
-
         public void Load()
         {
-            Folders = service.GetFolders();
+            Folders = Service.GetFolders();
             LoadFolder(SelectedFolder);
         }
 
@@ -37,9 +33,9 @@ namespace FluentTaskScheduler.ViewModels
             Refresh();
         }
 
-        public void Refresh()
+        public override void Refresh()
         {
-            tasks = service.GetTasks(SelectedFolder);
+            tasks = Service.GetTasks(SelectedFolder);
             Search(searchText);
         }
 
@@ -61,13 +57,13 @@ namespace FluentTaskScheduler.ViewModels
             return targets;
         }
 
-        public Task<bool> RunAsync(List<ScheduledTaskModel> targets) => TryAsync(() => Task.WhenAll(targets.Select(t => service.RunAsync(t.Path))));
+        public Task<bool> RunAsync(List<ScheduledTaskModel> targets) => TryAsync(() => Task.WhenAll(targets.Select(t => Service.RunAsync(t.Path))));
 
-        public bool Stop(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => service.Stop(t.Path)));
+        public bool Stop(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => Service.Stop(t.Path)));
 
-        public bool SetEnabled(List<ScheduledTaskModel> targets, bool enabled) => Try(() => targets.ForEach(t => service.SetEnabled(t.Path, enabled)));
+        public bool SetEnabled(List<ScheduledTaskModel> targets, bool enabled) => Try(() => targets.ForEach(t => Service.SetEnabled(t.Path, enabled)));
 
-        public bool Delete(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => service.Delete(t.Path)));
+        public bool Delete(List<ScheduledTaskModel> targets) => Try(() => targets.ForEach(t => Service.Delete(t.Path)));
 
         /// <summary>A new task in the selected folder, to be opened in the editor.</summary>
         public ScheduledTaskModel NewTask() => new ScheduledTaskModel
@@ -76,39 +72,13 @@ namespace FluentTaskScheduler.ViewModels
         };
 
         /// <summary>Creates or updates a task.</summary>
-        public bool Save(ScheduledTaskModel task) => Try(() => service.Save(task));
+        public bool Save(ScheduledTaskModel task) => Try(() => Service.Save(task));
 
-        public List<TaskHistoryEntry> History(ScheduledTaskModel task) => service.GetHistory(task.Path);
+        public List<TaskHistoryEntry> History(ScheduledTaskModel task) => Service.GetHistory(task.Path);
 
         /// <summary>The tasks of every folder, for choosing a pipeline's steps.</summary>
-        public List<ScheduledTaskModel> AllTasks() => service.GetAllTasks();
+        public List<ScheduledTaskModel> AllTasks() => Service.GetAllTasks();
 
-        public bool SetPipeline(ScheduledTaskModel task, TaskPipeline pipeline) => Try(() => service.SetPipeline(task.Path, pipeline));
-
-        private bool Try(Action action) => TryAsync(() =>
-        {
-            action();
-            return Task.CompletedTask;
-        }).GetAwaiter().GetResult();
-
-        /// <summary>Runs a command, keeps its failure as the message, and reloads the list.</summary>
-        private async Task<bool> TryAsync(Func<Task> command)
-        {
-            try
-            {
-                Message = null;
-                await command();
-                return true;
-            }
-            catch (Exception e)
-            {
-                Message = e.Message;
-                return false;
-            }
-            finally
-            {
-                Refresh();
-            }
-        }
+        public bool SetPipeline(ScheduledTaskModel task, TaskPipeline pipeline) => Try(() => Service.SetPipeline(task.Path, pipeline));
     }
 }
