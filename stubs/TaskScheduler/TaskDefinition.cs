@@ -98,8 +98,6 @@ namespace Microsoft.Win32.TaskScheduler
 
     public sealed class ExecAction : Action
     {
-        public ExecAction() { }
-
         public ExecAction(string path, string arguments = null, string workingDirectory = null)
         {
             Path = path;

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Win32.TaskScheduler
 {
     /// <summary>One Task Scheduler "machine": its folders, tasks and event log.</summary>
-    public class TaskService : IDisposable
+    public class TaskService
     {
         internal readonly List<TaskEvent> Events = new List<TaskEvent>();
 
@@ -43,11 +43,9 @@ namespace Microsoft.Win32.TaskScheduler
         {
             lock (Events) return new TaskEventLog(Events.Where(e => taskPath == null || e.TaskPath.Equals(taskPath, StringComparison.OrdinalIgnoreCase)).ToList());
         }
-
-        public void Dispose() { }
     }
 
-    public sealed class TaskFolder : IDisposable
+    public sealed class TaskFolder
     {
         private readonly TaskService service;
         internal readonly List<TaskFolder> Folders = new List<TaskFolder>();
@@ -93,8 +91,6 @@ namespace Microsoft.Win32.TaskScheduler
                 if (tasks.RemoveAll(t => t.Name.Equals(name, StringComparison.OrdinalIgnoreCase)) == 0 && exceptionOnNotExists)
                     throw new System.IO.FileNotFoundException("The system cannot find the file specified.");
         }
-
-        public void Dispose() { }
     }
 
     public sealed class TaskFolderCollection : ReadOnlyCollection<TaskFolder>
@@ -109,7 +105,7 @@ namespace Microsoft.Win32.TaskScheduler
 
     public enum TaskState { Unknown = 0, Disabled = 1, Queued = 2, Ready = 3, Running = 4 }
 
-    public class Task : IDisposable
+    public class Task
     {
         private const int Running = 0x41301;
         private readonly TaskService service;
@@ -133,7 +129,6 @@ namespace Microsoft.Win32.TaskScheduler
         public string Path => Folder.Path.TrimEnd('\\') + "\\" + Name;
         public TaskDefinition Definition => DefinitionUnreadable ? throw new UnauthorizedAccessException("Access is denied. (Exception from HRESULT: 0x80070005 (E_ACCESSDENIED))") : Stored.Copy();
         public bool Enabled { get => Stored.Settings.Enabled; set => Stored.Settings.Enabled = value; }
-        public bool IsActive => Enabled && State != TaskState.Disabled;
         public DateTime LastRunTime { get; private set; }
         public int LastTaskResult { get; private set; } = 0x41303; // SCHED_S_TASK_HAS_NOT_RUN
         public TaskState State => LastTaskResult == Running ? TaskState.Running : Enabled ? TaskState.Ready : TaskState.Disabled;
@@ -144,7 +139,7 @@ namespace Microsoft.Win32.TaskScheduler
             {
                 if (!Enabled) return DateTime.MinValue;
                 var now = DateTime.Now;
-                var runs = Stored.Triggers.Where(t => t.Enabled).Select(t => t.NextStart(now)).Where(d => d > now).ToList();
+                var runs = Stored.Triggers.Select(t => t.NextStart(now)).Where(d => d > now).ToList();
                 return runs.Count == 0 ? DateTime.MinValue : runs.Min();
             }
         }
@@ -199,8 +194,6 @@ namespace Microsoft.Win32.TaskScheduler
         {
             lock (service.Events) service.Events.Add(new TaskEvent(Path, eventId, category, activity, result));
         }
-
-        public void Dispose() { }
     }
 
     public class RunningTask { }

@@ -8,7 +8,6 @@ namespace Microsoft.Win32.TaskScheduler
 {
     public abstract class Trigger : StandInObject
     {
-        public bool Enabled { get; set; } = true;
         public DateTime StartBoundary { get; set; }
         public DateTime EndBoundary { get; set; } = DateTime.MaxValue;
         public RepetitionPattern Repetition { get; private set; } = new RepetitionPattern();
