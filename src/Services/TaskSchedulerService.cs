@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 using FluentTaskScheduler.Models;
 using Microsoft.Win32.TaskScheduler;
@@ -210,15 +211,7 @@ namespace FluentTaskScheduler.Services
             model.Triggers = string.Join("; ", model.TriggersList.Select(t => t.Descriptor));
 
             var first = model.TriggersList.FirstOrDefault();
-            if (first != null)
-            {
-                model.TriggerType = first.TriggerType; model.ScheduleInfo = first.ScheduleInfo; model.DailyInterval = first.DailyInterval;
-                model.WeeklyInterval = first.WeeklyInterval; model.WeeklyDays = first.WeeklyDays; model.MonthlyIsDayOfWeek = first.MonthlyIsDayOfWeek;
-                model.MonthlyMonths = first.MonthlyMonths; model.MonthlyDays = first.MonthlyDays; model.MonthlyWeek = first.MonthlyWeek;
-                model.MonthlyDayOfWeek = first.MonthlyDayOfWeek; model.ExpirationDate = first.ExpirationDate; model.RandomDelay = first.RandomDelay;
-                model.EventLog = first.EventLog; model.EventSource = first.EventSource; model.EventId = first.EventId;
-                model.RepetitionInterval = first.RepetitionInterval; model.RepetitionDuration = first.RepetitionDuration;
-            }
+            if (first != null) CopyTriggerFields(first, model);
             var action0 = model.Actions.FirstOrDefault();
             if (action0 != null)
             {
@@ -259,13 +252,7 @@ namespace FluentTaskScheduler.Services
             if (model.TriggerType != "")
             {
                 if (model.TriggersList.Count == 0) model.TriggersList.Add(new TaskTriggerModel());
-                var first = model.TriggersList[0];
-                first.TriggerType = model.TriggerType; first.ScheduleInfo = model.ScheduleInfo; first.DailyInterval = model.DailyInterval;
-                first.WeeklyInterval = model.WeeklyInterval; first.WeeklyDays = model.WeeklyDays; first.MonthlyIsDayOfWeek = model.MonthlyIsDayOfWeek;
-                first.MonthlyMonths = model.MonthlyMonths; first.MonthlyDays = model.MonthlyDays; first.MonthlyWeek = model.MonthlyWeek;
-                first.MonthlyDayOfWeek = model.MonthlyDayOfWeek; first.ExpirationDate = model.ExpirationDate; first.RandomDelay = model.RandomDelay;
-                first.EventLog = model.EventLog; first.EventSource = model.EventSource; first.EventId = model.EventId;
-                first.RepetitionInterval = model.RepetitionInterval; first.RepetitionDuration = model.RepetitionDuration; first.IdleDuration = model.IdleDuration;
+                CopyTriggerFields(model, model.TriggersList[0]);
             }
             if (model.ActionCommand != "")
             {
@@ -274,6 +261,16 @@ namespace FluentTaskScheduler.Services
                 model.Actions[0].Arguments = model.Arguments;
                 model.Actions[0].WorkingDirectory = model.WorkingDirectory;
             }
+        }
+
+        /// <summary>The fields a trigger shares with the task's flat first-trigger fields.</summary>
+        private static readonly PropertyInfo[] FlatTriggerFields = typeof(TaskTriggerModel).GetProperties()
+            .Where(p => p.CanWrite && typeof(ScheduledTaskModel).GetProperty(p.Name) != null).ToArray();
+
+        private static void CopyTriggerFields(object from, object to)
+        {
+            foreach (var field in FlatTriggerFields)
+                to.GetType().GetProperty(field.Name).SetValue(to, from.GetType().GetProperty(field.Name).GetValue(from));
         }
 
         /// <summary>The trigger in the editor's terms, or null for one the editor cannot express.</summary>
