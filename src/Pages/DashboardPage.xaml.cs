@@ -34,12 +34,11 @@ namespace FluentTaskScheduler
             try
             {
                 await ViewModel.LoadAsync();
-                error.IsOpen = false;
+                error.ShowFailure(null);
             }
             catch (Exception e)
             {
-                error.Message = e.Message;
-                error.IsOpen = true;
+                error.ShowFailure(e.Message);
             }
             ring.IsActive = ViewModel.IsLoading;
             root.Named<TextBlock>("TotalText").Text = ViewModel.Total.ToString();

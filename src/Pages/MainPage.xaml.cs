@@ -86,15 +86,11 @@ namespace FluentTaskScheduler
             }
             catch (Exception e)
             {
-                Show(false, e.Message);
+                messageBar.ShowFailure(e.Message);
             }
         }
 
-        private void Show(bool succeeded, string message = null)
-        {
-            messageBar.Message = message ?? ViewModel.Message;
-            messageBar.IsOpen = !succeeded;
-        }
+        private void Show(bool succeeded) => messageBar.ShowFailure(succeeded ? null : ViewModel.Message);
 
         private async void Edit(ScheduledTaskModel task)
         {

@@ -1,4 +1,3 @@
-using System;
 using FluentTaskScheduler.Models;
 using FluentTaskScheduler.ViewModels;
 using Microsoft.UI.Xaml;
@@ -16,7 +15,7 @@ namespace FluentTaskScheduler
         {
             ViewModel = new QuickActionsViewModel(App.Scheduler);
             InitializeComponent();
-            Refresh();
+            messageBar.Report(ViewModel.Refresh);
         }
 
         public QuickActionsViewModel ViewModel { get; }
@@ -30,32 +29,17 @@ namespace FluentTaskScheduler
             taskList.ItemsSource = ViewModel.Tasks;
             root.Named<Button>("RunButton").Click += async (s, e) =>
             {
-                if (taskList.SelectedItem is ScheduledTaskModel task) Show(await ViewModel.RunAsync(task), ViewModel.Message);
+                if (taskList.SelectedItem is not ScheduledTaskModel task) return;
+                await ViewModel.RunAsync(task);
+                messageBar.ShowFailure(ViewModel.Message);
             };
             root.Named<Button>("StopButton").Click += (s, e) =>
             {
-                if (taskList.SelectedItem is ScheduledTaskModel task) Show(ViewModel.Stop(task), ViewModel.Message);
+                if (taskList.SelectedItem is not ScheduledTaskModel task) return;
+                ViewModel.Stop(task);
+                messageBar.ShowFailure(ViewModel.Message);
             };
-            root.Named<Button>("RefreshButton").Click += (s, e) => Refresh();
-        }
-
-        private void Refresh()
-        {
-            try
-            {
-                ViewModel.Refresh();
-                Show(true, null);
-            }
-            catch (Exception e)
-            {
-                Show(false, e.Message);
-            }
-        }
-
-        private void Show(bool succeeded, string message)
-        {
-            messageBar.Message = message;
-            messageBar.IsOpen = !succeeded;
+            root.Named<Button>("RefreshButton").Click += (s, e) => messageBar.Report(ViewModel.Refresh);
         }
     }
 }

@@ -38,13 +38,13 @@ namespace FluentTaskScheduler
             scriptList.ItemsSource = ViewModel.Scripts();
             templateList.ItemsSource = TemplatesViewModel.Names;
 
-            root.Named<Button>("NewButton").Click += (s, e) => Act(() =>
+            root.Named<Button>("NewButton").Click += (s, e) => messageBar.Report(() =>
             {
                 ViewModel.Create(newName.Text);
                 Frame.Navigate(typeof(ScriptEditorPage), Path.GetFileName(newName.Text));
             });
             root.Named<Button>("EditButton").Click += (s, e) => { if (SelectedScript != null) Frame.Navigate(typeof(ScriptEditorPage), SelectedScript); };
-            root.Named<Button>("DeleteButton").Click += (s, e) => Act(() =>
+            root.Named<Button>("DeleteButton").Click += (s, e) => messageBar.Report(() =>
             {
                 if (SelectedScript != null) ViewModel.Delete(SelectedScript);
                 scriptList.ItemsSource = ViewModel.Scripts();
@@ -59,21 +59,7 @@ namespace FluentTaskScheduler
         private async void Schedule(ScheduledTaskModel task)
         {
             if (await new TaskPropertiesDialog(task) { XamlRoot = XamlRoot }.ShowAsync() == ContentDialogResult.Primary)
-                Act(() => App.Scheduler.Save(task));
-        }
-
-        private void Act(Action action)
-        {
-            try
-            {
-                action();
-                messageBar.IsOpen = false;
-            }
-            catch (Exception e)
-            {
-                messageBar.Message = e.Message;
-                messageBar.IsOpen = true;
-            }
+                messageBar.Report(() => App.Scheduler.Save(task));
         }
     }
 }
