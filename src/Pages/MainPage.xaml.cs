@@ -23,7 +23,7 @@ namespace FluentTaskScheduler
         {
             ViewModel = new MainViewModel(App.Scheduler);
             InitializeComponent();
-            Reload(() => ViewModel.Load());
+            messageBar.Report(ViewModel.Load);
             ShowFolders();
         }
 
@@ -43,7 +43,7 @@ namespace FluentTaskScheduler
             messageBar = root.Named<InfoBar>("MessageBar");
             taskList.ItemsSource = FilteredTasks;
 
-            folderTree.ItemInvoked += (s, e) => Reload(() => ViewModel.LoadFolder(folderOfNode[(TreeViewNode)e.InvokedItem]));
+            folderTree.ItemInvoked += (s, e) => messageBar.Report(() => ViewModel.LoadFolder(folderOfNode[(TreeViewNode)e.InvokedItem]));
             root.Named<AutoSuggestBox>("SearchBox").TextChanged += (s, e) => ViewModel.Search(s.Text);
             root.Named<Button>("NewButton").Click += (s, e) => Edit(ViewModel.NewTask());
             root.Named<Button>("EditButton").Click += (s, e) => { if (Selected != null) Edit(Selected); };
@@ -54,7 +54,7 @@ namespace FluentTaskScheduler
             root.Named<Button>("DeleteButton").Click += (s, e) => Show(ViewModel.Delete(ViewModel.Targets(Selected)));
             root.Named<Button>("HistoryButton").Click += (s, e) => ShowHistory();
             root.Named<Button>("PipelineButton").Click += (s, e) => EditPipeline();
-            root.Named<Button>("RefreshButton").Click += (s, e) => { Reload(() => ViewModel.Load()); ShowFolders(); };
+            root.Named<Button>("RefreshButton").Click += (s, e) => { messageBar.Report(ViewModel.Load); ShowFolders(); };
             historyList.ItemClick += async (s, e) => await new ContentDialog
             {
                 XamlRoot = XamlRoot, Title = "History entry", CloseButtonText = "Close",
@@ -75,18 +75,6 @@ namespace FluentTaskScheduler
                 folderOfNode[node] = path;
                 if (path == "\\") folderTree.RootNodes.Add(node);
                 else nodes[slash == 0 ? "\\" : path.Substring(0, slash)].Children.Add(node);
-            }
-        }
-
-        private void Reload(Action load)
-        {
-            try
-            {
-                load();
-            }
-            catch (Exception e)
-            {
-                messageBar.ShowFailure(e.Message);
             }
         }
 
