@@ -150,7 +150,7 @@ namespace FluentTaskScheduler.Services
         public List<TaskHistoryEntry> GetHistory(string path) =>
             service.GetEventLog(path).Select(e =>
             {
-                int? result = int.TryParse(e.DataValues["ResultCode"], out var code) ? code : null;
+                int? result = uint.TryParse(e.DataValues["ResultCode"], out var code) ? (int)code : null;
                 return new TaskHistoryEntry
                 {
                     Time = e.TimeCreated, EventId = e.EventId, Level = e.Level, Category = e.TaskCategory, ResultCode = result, ActivityId = e.ActivityId,

@@ -225,7 +225,8 @@ namespace Microsoft.Win32.TaskScheduler
 
             internal EventDataValues(TaskEvent owner) => this.owner = owner;
 
-            public string this[string name] => name == "ResultCode" ? owner.resultCode?.ToString() : null;
+            /// <summary>As the service writes it: the result code as an unsigned number (0x80070002 is "2147942402").</summary>
+            public string this[string name] => name == "ResultCode" ? ((uint?)owner.resultCode)?.ToString() : null;
         }
     }
 

@@ -85,6 +85,13 @@ namespace FluentTaskScheduler.Tests
             Assert.Equal(new[] { "Task completed", "Action completed", "Task Started" }, history.Select(e => e.Category));
             Assert.Equal(3, history[0].ResultCode);
             Assert.Single(history.Select(e => e.ActivityId).Distinct());
+
+            Service.Save(new ScheduledTaskModel { Name = "Missing", Path = "\\", ActionCommand = "/no/such/program" });
+            await Service.RunAsync(@"\Missing");
+            await scheduler.WaitUntilIdle(@"\Missing");
+            var failed = Service.GetHistory(@"\Missing")[0];
+            Assert.Equal(unchecked((int)0x80070002), failed.ResultCode);
+            Assert.EndsWith("result 0x80070002", failed.Message);
         }
 
         [Fact]
