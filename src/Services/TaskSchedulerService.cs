@@ -92,7 +92,7 @@ namespace FluentTaskScheduler.Services
         public ScheduledTaskModel Save(ScheduledTaskModel model)
         {
             var existing = model.Path.EndsWith('\\') ? null : Find(model.Path);
-            var folder = existing?.Folder ?? service.GetFolder(model.Path);
+            var folder = existing?.Folder ?? service.GetFolder(model.Path.TrimEnd('\\'));
             var definition = existing?.Definition ?? service.NewTask();
             FlatFieldsToLists(model);
 

@@ -24,6 +24,8 @@ namespace Microsoft.Win32.TaskScheduler
 
         public TaskFolder GetFolder(string folderName)
         {
+            if (folderName.Length > 1 && folderName.EndsWith('\\'))
+                throw new COMException("The filename, directory name, or volume label syntax is incorrect. (Exception from HRESULT: 0x8007007B)", unchecked((int)0x8007007B));
             var folder = RootFolder;
             foreach (var part in folderName.Split('\\', StringSplitOptions.RemoveEmptyEntries))
                 folder = folder.Folders.FirstOrDefault(f => f.Name.Equals(part, StringComparison.OrdinalIgnoreCase));

@@ -71,6 +71,14 @@ namespace FluentTaskScheduler.Tests
             var reloaded = Assert.Single(viewModel.FilteredTasks);
             Assert.Equal("Weekly report", reloaded.Description);
             Assert.StartsWith("Weekly on Friday", reloaded.Triggers);
+
+            scheduler.Machine.RootFolder.CreateFolder("Reports");
+            viewModel.LoadFolder(@"\Reports");
+            var inFolder = viewModel.NewTask();
+            inFolder.Name = "Monthly";
+            inFolder.ActionCommand = "true";
+            Assert.True(viewModel.Save(inFolder), viewModel.Message);
+            Assert.Equal(@"\Reports\Monthly", Assert.Single(viewModel.FilteredTasks).Path);
         }
 
         [Fact]
