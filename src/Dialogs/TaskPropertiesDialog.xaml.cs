@@ -80,7 +80,7 @@ namespace FluentTaskScheduler.Dialogs
             task.MonthlyMonths = List("MonthlyMonthsBox").ToList();
             task.MonthlyDays = List("MonthlyDaysBox").Where(d => int.TryParse(d, out _)).Select(int.Parse).ToList();
             task.ExpirationDate = DateTime.TryParseExact(Named<TextBox>("ExpirationBox").Text, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var expiration)
-                ? expiration : null;
+                ? expiration + (task.ExpirationDate?.TimeOfDay ?? TimeSpan.Zero) : null;
             task.DailyInterval = (short)Named<NumberBox>("DailyIntervalBox").Value;
             task.WeeklyInterval = (short)Named<NumberBox>("WeeklyIntervalBox").Value;
             var eventId = Named<NumberBox>("EventIdBox").Value;
