@@ -25,7 +25,7 @@ namespace Microsoft.Win32.TaskScheduler
         public TaskFolder GetFolder(string folderName)
         {
             if (folderName.Length > 1 && folderName.EndsWith('\\'))
-                throw new COMException("The filename, directory name, or volume label syntax is incorrect. (Exception from HRESULT: 0x8007007B)", unchecked((int)0x8007007B));
+                throw InvalidPath();
             var folder = RootFolder;
             foreach (var part in folderName.Split('\\', StringSplitOptions.RemoveEmptyEntries))
                 folder = folder.Folders.FirstOrDefault(f => f.Name.Equals(part, StringComparison.OrdinalIgnoreCase));
@@ -40,6 +40,10 @@ namespace Microsoft.Win32.TaskScheduler
         }
 
         public TaskDefinition NewTask() => new TaskDefinition();
+
+        /// <summary>The service's refusal of a malformed task or folder path.</summary>
+        internal static COMException InvalidPath() =>
+            new COMException("The filename, directory name, or volume label syntax is incorrect. (Exception from HRESULT: 0x8007007B)", unchecked((int)0x8007007B));
 
         public TaskEventLog GetEventLog(string taskPath = null)
         {
@@ -75,7 +79,7 @@ namespace Microsoft.Win32.TaskScheduler
         public Task RegisterTaskDefinition(string path, TaskDefinition definition)
         {
             if (string.IsNullOrWhiteSpace(path))
-                throw new COMException("The filename, directory name, or volume label syntax is incorrect. (Exception from HRESULT: 0x8007007B)", unchecked((int)0x8007007B));
+                throw TaskService.InvalidPath();
             if (definition.Actions.Count == 0)
                 throw new COMException("The task XML is missing a required element or attribute. (Actions) (Exception from HRESULT: 0x80041319)", unchecked((int)0x80041319));
             lock (tasks)
