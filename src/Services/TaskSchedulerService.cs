@@ -210,12 +210,12 @@ namespace FluentTaskScheduler.Services
             model.UnsupportedElementsDescription = model.HasUnsupportedElements ? "Not shown here: " + string.Join(", ", unsupported) : "";
             model.Triggers = string.Join("; ", model.TriggersList.Select(t => t.Descriptor));
 
-            var first = model.TriggersList.FirstOrDefault();
-            if (first != null) CopyTriggerFields(first, model);
-            var action0 = model.Actions.FirstOrDefault();
-            if (action0 != null)
+            var firstTrigger = model.TriggersList.FirstOrDefault();
+            if (firstTrigger != null) CopyTriggerFields(firstTrigger, model);
+            var firstAction = model.Actions.FirstOrDefault();
+            if (firstAction != null)
             {
-                model.ActionCommand = action0.Command; model.Arguments = action0.Arguments; model.WorkingDirectory = action0.WorkingDirectory;
+                model.ActionCommand = firstAction.Command; model.Arguments = firstAction.Arguments; model.WorkingDirectory = firstAction.WorkingDirectory;
             }
 
             var settings = definition.Settings;
